@@ -89,8 +89,8 @@ namespace NorteVo
                     mailClient.Authenticate(pSMTPUserID, pSMTPPassword);
                     mailClient.Timeout = 1800000;   // 30 minutes
                     var message = new MimeKit.MimeMessage();
-                    message.From.Add(new MimeKit.MailboxAddress(pApplication + "_Errors@vendor.example"));
-                    message.To.Add(new MimeKit.MailboxAddress("Errors@vendor.example"));
+                    message.From.Add(new MimeKit.MailboxAddress("", pApplication + "_Errors@vendor.example"));
+                    message.To.Add(new MimeKit.MailboxAddress("", "Errors@vendor.example"));
                     var bodyBuilder = new BodyBuilder();
                     // Add attachment if one exists, but make sure we continue on the event that the file can't be added.
                     if (pAttachmentFileName != null)

@@ -15,5 +15,13 @@ class Program
         RegistrationInformation registration = new RegistrationInformation { ClientName = "Client", AppName = "App", Version = "1.0", SerialNumber = "1234567890123456" };
         registration.Activate();
         Console.WriteLine("Activation: " + registration.RegistrationSuccessful + " (" + registration.RegistrationMessage + ")");
+        Console.WriteLine("External IP: " + Network.GetExternalIP());
+
+        SMSUtils sms = new SMSUtils();
+        Console.WriteLine("Clockwork message " + sms.SendSMS("demo-key", "447700900001", "Clocked in", "Acme") + ", balance " + sms.CheckBalance("demo-key", false));
+        Console.WriteLine("DynMark message " + sms.SendSMSDynMark("demo-user", "demo-pass", "447700900002", "Clocked out", "Acme") + ", credit " + sms.CheckCreditDynMark("demo-user", "demo-pass", false));
+        Console.WriteLine("Comapi message " + sms.SendSMSdotdigital("demo-space", "demo-token", "447700900003", "Shift starts", "Acme"));
+        ErrorHandler.UnhandledExceptionHandler(new InvalidOperationException("Example error"), "From the example\r\n", true, false, "user1", "Example", "1.0", "Acme", null, "127.0.0.1", 18025, false, "errors-user", "errors-pass");
+        Console.WriteLine("Error report mailed to the SMTP stand-in (see its mail folder)");
     }
 }

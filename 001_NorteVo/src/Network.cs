@@ -14,7 +14,7 @@ namespace NorteVo
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.vendor.example/IP.php");
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.ExternalIPUrl);
                 HttpWebResponse response = (HttpWebResponse)request.GetResponse();
                 StreamReader sr = new StreamReader(response.GetResponseStream());
                 return sr.ReadToEnd();

@@ -153,7 +153,7 @@ namespace NorteVo
                 oneAPIRequest.channelOptions = channelOptions;
 
                 //Create rest client and request for one api
-                RestClient oneAPIClient = new RestClient($"https://api.comapi.com/apispaces/{pAPISpace}/messages");
+                RestClient oneAPIClient = new RestClient($"{Properties.Settings.Default.ComapiBaseUrl}/apispaces/{pAPISpace}/messages");
                 RestRequest restRequest = new RestRequest(Method.POST);
                 restRequest.AddHeader("cache-control", "no-cache");
                 restRequest.AddHeader("content-type", "application/json");

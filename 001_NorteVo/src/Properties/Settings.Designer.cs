@@ -31,5 +31,23 @@ namespace NorteVo.Properties {
                 return ((string)(this["NorteVo_com_dynmark_services_MessagingServicesWS"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://www.vendor.example/IP.php")]
+        public string ExternalIPUrl {
+            get {
+                return ((string)(this["ExternalIPUrl"]));
+            }
+        }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://api.comapi.com")]
+        public string ComapiBaseUrl {
+            get {
+                return ((string)(this["ComapiBaseUrl"]));
+            }
+        }
     }
 }

@@ -1,6 +1,9 @@
 // A short tour of both libraries through their public calls; App.config points every outside party at this machine.
 using System;
+using System.Data.SqlServerCe;
+using System.IO;
 using NorteVo;
+using TouchScreenClockingSystem.DAL;
 
 class Program
 {
@@ -23,5 +26,18 @@ class Program
         Console.WriteLine("Comapi message " + sms.SendSMSdotdigital("demo-space", "demo-token", "447700900003", "Shift starts", "Acme"));
         ErrorHandler.UnhandledExceptionHandler(new InvalidOperationException("Example error"), "From the example\r\n", true, false, "user1", "Example", "1.0", "Acme", null, "127.0.0.1", 18025, false, "errors-user", "errors-pass");
         Console.WriteLine("Error report mailed to the SMTP stand-in (see its mail folder)");
+
+        // The DAL's database lies next to the program (its default DataConnectionString); make it from the shipped schema.
+        string database = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Employees.sdf");
+        if (!File.Exists(database))
+            using (SqlCeConnection connection = new SqlCeConnection("Data Source=" + database))
+            {
+                connection.Open();
+                using (SqlCeCommand command = new SqlCeCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Employees.sql")), connection))
+                    command.ExecuteNonQuery();
+            }
+        pfUser ann = new pfUser { id = 1, firstname = "Ann", surname = "Lee", password = "1234", image = "", active = true, userLevel = 2, status = "IN", statusInfo = "since 08:59" };
+        Console.WriteLine("Database users: " + DAL_PFusers.LoadpfUsers().Count + ", Ann saved: " + DAL_PFusers.SaveUser(ann) + ", first user now: " + DAL_PFusers.LoadpfUsers()[0].firstname);
+        Console.WriteLine("PFUsers.xml users: " + DAL_PFusers.LoadpfUsersXML().Count + ", Ann saved: " + DAL_PFusers.SaveUserXML(ann) + ", first user now: " + DAL_PFusers.LoadpfUsersXML()[0].firstname);
     }
 }

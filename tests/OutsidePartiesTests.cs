@@ -97,7 +97,7 @@ public class OutsidePartiesTests
         ManualResetEventSlim done = new ManualResetEventSlim();
         ws.SendMessageCompleted += (sender, e) => { completed = e; done.Set(); };
         ws.SendMessageAsync("demo-user", "demo-pass", "Acme", "Late", "447700900003");
-        Assert.True(done.Wait(10000));
+        Assert.True(done.Wait(10000, TestContext.Current.CancellationToken));
         Assert.Equal("447700900003", Outbox(completed.Result.ToString())[3]);
     }
 

@@ -71,7 +71,7 @@ namespace System.Data.SqlServerCe
         }
     }
 
-    public class SqlCeDataReader : IDisposable
+    public class SqlCeDataReader
     {
         private readonly SqliteDataReader reader;
 
@@ -88,11 +88,6 @@ namespace System.Data.SqlServerCe
         public bool Read()
         {
             return reader.Read();
-        }
-
-        public void Dispose()
-        {
-            reader.Dispose();
         }
     }
 

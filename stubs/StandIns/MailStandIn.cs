@@ -1,8 +1,8 @@
-// The SMTP stand-in's own part: it lets in only the smtp accounts of the accounts file (AUTH PLAIN or LOGIN,
+// The SMTP stand-in's own part: it lets in only the smtp accounts that the gateway holds (AUTH PLAIN or LOGIN,
 // offered on a plain connection) and keeps each message it receives as an .eml file, attachments included.
+using System;
 using System.Buffers;
 using System.IO;
-using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using SmtpServer;
@@ -15,19 +15,19 @@ namespace StandIns
     public class MailStandIn : MessageStore, IUserAuthenticator
     {
         private readonly string folder;
-        private readonly string[] users;
+        private readonly Func<string, string, bool> knows;
         private int received;
 
-        public MailStandIn(string folder, string[] accounts)
+        public MailStandIn(string folder, Func<string, string, bool> knows)
         {
             this.folder = folder;
-            users = accounts.Select(line => line.Split(' ')).Where(a => a[0] == "smtp").Select(a => a[1] + " " + a[2]).ToArray();
+            this.knows = knows;
             received = Directory.GetFiles(folder, "*.eml").Length;
         }
 
         public Task<bool> AuthenticateAsync(ISessionContext context, string user, string password, CancellationToken cancellationToken)
         {
-            return Task.FromResult(users.Contains(user + " " + password));
+            return Task.FromResult(knows(user, password));
         }
 
         public override async Task<SmtpResponse> SaveAsync(ISessionContext context, IMessageTransaction transaction, ReadOnlySequence<byte> buffer, CancellationToken cancellationToken)

@@ -19,7 +19,8 @@ ISmtpServerOptions options = new SmtpServerOptionsBuilder()
     .Endpoint(endpoint => endpoint.Endpoint(new IPEndPoint(IPAddress.Loopback, 18025)).AllowUnsecureAuthentication(true))
     .Build();
 SmtpServer.ComponentModel.ServiceProvider services = new SmtpServer.ComponentModel.ServiceProvider();
-MailStandIn mail = new MailStandIn(Path.Combine(state, "mail"), accounts);
+SmsGateway gateway = new SmsGateway(Path.Combine(state, "outbox.txt"), accounts);
+MailStandIn mail = new MailStandIn(Path.Combine(state, "mail"), (user, password) => gateway.Knows("smtp", user, password));
 services.Add((SmtpServer.Storage.IMessageStore)mail);
 services.Add((SmtpServer.Authentication.IUserAuthenticator)mail);
 var smtp = new SmtpServer.SmtpServer(options, services).StartAsync(CancellationToken.None);
@@ -27,7 +28,6 @@ var smtp = new SmtpServer.SmtpServer(options, services).StartAsync(CancellationT
 HttpListener http = new HttpListener();
 http.Prefixes.Add("http://127.0.0.1:18080/");
 http.Start();
-SmsGateway gateway = new SmsGateway(Path.Combine(state, "outbox.txt"), accounts);
 Console.WriteLine("Stand-ins listening: SMTP 127.0.0.1:18025, HTTP 127.0.0.1:18080");
 while (!smtp.IsCompleted)
 {

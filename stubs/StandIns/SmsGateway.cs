@@ -145,6 +145,11 @@ namespace StandIns
             return id != null ? "ID: " + id : "Error " + error;
         }
 
+        public bool Knows(string kind, string name, string secret)
+        {
+            return Find(kind, name, secret) != null;
+        }
+
         private Account Find(string kind, string name, string secret)
         {
             Account account;

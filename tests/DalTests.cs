@@ -16,13 +16,13 @@ public class DalTests : IDisposable
     private readonly string shippedUsers = File.ReadAllText(UsersXml);
     private readonly Reports reports = new Reports();
 
-    private static void MakeDatabase(bool withSchema)
+    private static void MakeDatabase(string schema = null)
     {
         File.Delete(Database);
         using (SqlCeConnection connection = new SqlCeConnection("Data Source=" + Database))
         {
             connection.Open();
-            using (SqlCeCommand command = new SqlCeCommand(withSchema ? File.ReadAllText(Path.Combine(Folder, "Employees.sql")) : "CREATE TABLE Other (id int)", connection))
+            using (SqlCeCommand command = new SqlCeCommand(schema ?? File.ReadAllText(Path.Combine(Folder, "Employees.sql")), connection))
                 command.ExecuteNonQuery();
         }
     }
@@ -53,6 +53,11 @@ public class DalTests : IDisposable
         List<pfUser> users = DAL_PFusers.LoadpfUsersXML();
         AssertAnn(users.Single(u => u.id == 2), "2");
         Assert.All(users.Where(u => u.id != 2), u => Assert.Equal("", u.firstname));
+
+        pfUser loaded = users.Single(u => u.id == 3);
+        loaded.firstname = "Bo";
+        Assert.True(DAL_PFusers.SaveUserXML(loaded));
+        Assert.Equal(new[] { "Bo", "1" }, DAL_PFusers.LoadpfUsersXML().Where(u => u.id == 3).Select(u => new[] { u.firstname, u.userLevelstring }).Single());
     }
 
     [Fact]
@@ -68,7 +73,7 @@ public class DalTests : IDisposable
     [Fact]
     public void ANewDatabaseIsToppedUpToMaxUserCount()
     {
-        MakeDatabase(true);
+        MakeDatabase();
         List<pfUser> users = DAL_PFusers.LoadpfUsers();
         Assert.Equal(new[] { 1, 2, 3 }, users.Select(u => u.id));
         Assert.All(users, u => Assert.Equal(new object[] { "", "", "", false, 1, "1", "", "", null },
@@ -79,7 +84,7 @@ public class DalTests : IDisposable
     [Fact]
     public void AUserSavedIntoTheDatabaseReadsBack()
     {
-        MakeDatabase(true);
+        MakeDatabase();
         DAL_PFusers.LoadpfUsers();
         Assert.True(DAL_PFusers.SaveUser(Ann(2)));
         List<pfUser> users = DAL_PFusers.LoadpfUsers();
@@ -91,7 +96,7 @@ public class DalTests : IDisposable
     [Fact]
     public void AddUserAddsAnEmptyRow()
     {
-        MakeDatabase(true);
+        MakeDatabase();
         Assert.True(DAL_PFusers.AddUser());
         Assert.True(DAL_PFusers.AddUser());
         Assert.Equal(new[] { 1, 2 }, DAL_PFusers.LoadpfUsers().Take(2).Select(u => u.id));
@@ -101,15 +106,23 @@ public class DalTests : IDisposable
     [Fact]
     public void DatabaseFailuresAreReported()
     {
-        MakeDatabase(false);
+        MakeDatabase("CREATE TABLE Other (id int)");
         reports.Run(() => Assert.False(DAL_PFusers.SaveUser(Ann(1))));
         reports.Run(() => Assert.False(DAL_PFusers.AddUser()));
         reports.Run(() => Assert.Empty(DAL_PFusers.LoadpfUsers()));
-        Assert.Equal(6, reports.Boxes.Count(b => b.StartsWith("System Error:") && b.Contains("no such table")));
+        Assert.Equal(3, reports.Boxes.Count(b => b.StartsWith("System Error:") && b.Contains("no such table")));
         string[] log = reports.LogEntries();
         Assert.Contains(log, e => e.Contains("Error Updating Users") && e.Contains("no such table: Employees"));
         Assert.Contains(log, e => e.Contains("Error Adding Users"));
         Assert.Contains(log, e => e.Contains("Error Loading Users"));
+
+        // A table without the columns the load reads takes new rows: the failed load adds none and loads no more.
+        // The trigger caps the table at five rows, so that a loader that tops up after a failed read still ends.
+        MakeDatabase("CREATE TABLE Employees (id INTEGER PRIMARY KEY AUTOINCREMENT, Level int); CREATE TRIGGER Full BEFORE INSERT " +
+            "ON Employees WHEN (SELECT COUNT(*) FROM Employees) >= 5 BEGIN SELECT RAISE(ABORT, 'full'); END;");
+        reports.Boxes.Clear();
+        reports.Run(() => Assert.Empty(DAL_PFusers.LoadpfUsers()));
+        Assert.Single(reports.Boxes);
     }
 
     public void Dispose()

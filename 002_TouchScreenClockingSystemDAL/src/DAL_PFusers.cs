@@ -83,8 +83,7 @@ namespace TouchScreenClockingSystem.DAL {
                                                           "FROM Employees ORDER BY id",
                                                           dataConn)) {
 
-                        SqlCeDataReader dataReader = cmd.ExecuteReader();
-
+                        using (SqlCeDataReader dataReader = cmd.ExecuteReader())
                         while (dataReader.Read()) {
                             pfUser newUser = new pfUser();
                             newUser.id = Convert.ToInt32(dataReader["id"]);
@@ -128,8 +127,8 @@ namespace TouchScreenClockingSystem.DAL {
                 }
             } catch (SqlCeInvalidDatabaseFormatException) {
                 string connectionString = Settings.Default.DataConnectionString;
-                SqlCeEngine engine = new SqlCeEngine(connectionString);
-                engine.Upgrade(connectionString);
+                using (SqlCeEngine engine = new SqlCeEngine(connectionString))
+                    engine.Upgrade(connectionString);
                 getUsers = LoadpfUsers();
             } catch (Exception ex) {
                 ErrorHandler.UnhandledExceptionHandler(ex,
@@ -146,6 +145,7 @@ namespace TouchScreenClockingSystem.DAL {
                         Settings.Default.SMTP_ServerUseSSL,
                         TDES.DecryptString(Settings.Default.SMTP_UserID),
                         TDES.DecryptString(Settings.Default.SMTP_Password));
+                return getUsers;
             }
 
             if (getUsers.Count < Settings.Default.MaxUserCount) {
@@ -255,7 +255,7 @@ namespace TouchScreenClockingSystem.DAL {
                 setting.Value = (pPFUser.active ? "1" : "0");
 
                 setting = pfUsers.XPathSelectElement("Users/User[@id = '" + pPFUser.id.ToString() + "']/UserLevel");
-                setting.Value = pPFUser.userLevel.ToString();
+                setting.Value = pPFUser.userLevelstring ?? pPFUser.userLevel.ToString();
 
                 setting = pfUsers.XPathSelectElement("Users/User[@id = '" + pPFUser.id.ToString() + "']/Status");
                 setting.Value = pPFUser.status; ;

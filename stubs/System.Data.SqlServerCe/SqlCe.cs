@@ -71,7 +71,7 @@ namespace System.Data.SqlServerCe
         }
     }
 
-    public class SqlCeDataReader
+    public class SqlCeDataReader : IDisposable
     {
         private readonly SqliteDataReader reader;
 
@@ -89,9 +89,14 @@ namespace System.Data.SqlServerCe
         {
             return reader.Read();
         }
+
+        public void Dispose()
+        {
+            reader.Dispose();
+        }
     }
 
-    public class SqlCeEngine
+    public class SqlCeEngine : IDisposable
     {
         private readonly string connectionString;
 
@@ -108,6 +113,11 @@ namespace System.Data.SqlServerCe
             {
                 connection.Open();
             }
+        }
+
+        // The upgrade opens and closes its own connection: the engine holds nothing to release.
+        public void Dispose()
+        {
         }
     }
 

@@ -68,6 +68,12 @@ public class FileUtilsTests : IDisposable
         Assert.False(Directory.Exists(Path.Combine(root, "source")));
         Assert.Equal("new", File.ReadAllText(Path.Combine(root, "target/a.txt")));
         Assert.Equal("b", File.ReadAllText(Path.Combine(root, "target/sub/b.txt")));
+
+        Write("source/a.txt", "newer");
+        Write("source/d/e.txt", "e");
+        Write("target/d", "a file where the source has a folder");
+        Assert.Throws<IOException>(() => FileUtils.MoveDirectory(Path.Combine(root, "source"), Path.Combine(root, "target")));
+        Assert.True(File.Exists(Path.Combine(root, "source/d/e.txt")));
     }
 
     [Fact]
@@ -79,6 +85,10 @@ public class FileUtilsTests : IDisposable
         Assert.Equal("a", File.ReadAllText(Path.Combine(root, "target/a.txt")));
         Assert.Equal("b", File.ReadAllText(Path.Combine(root, "target/sub/deeper/b.txt")));
         Assert.True(File.Exists(Path.Combine(root, "source/a.txt")));
+
+        Directory.CreateDirectory(Path.Combine(root, "empty"));
+        Assert.True(FileUtils.CopyDirectory(Path.Combine(root, "empty"), Path.Combine(root, "empty copy"), false));
+        Assert.True(Directory.Exists(Path.Combine(root, "empty copy")));
     }
 
     [Fact]
@@ -86,7 +96,7 @@ public class FileUtilsTests : IDisposable
     {
         Write("source/a.txt", "new");
         string target = Write("target/a.txt", "old");
-        Assert.False(FileUtils.CopyDirectory(Path.Combine(root, "source"), Path.Combine(root, "target"), false));
+        Assert.False(FileUtils.CopyDirectory(Path.Combine(root, "source"), Path.Combine(root, "target")));
         Assert.Equal("old", File.ReadAllText(target));
         Assert.True(FileUtils.CopyDirectory(Path.Combine(root, "source"), Path.Combine(root, "target"), true));
         Assert.Equal("new", File.ReadAllText(target));

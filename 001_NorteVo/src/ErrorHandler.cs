@@ -82,9 +82,9 @@ namespace NorteVo
                 {
                 }
                 if (!string.IsNullOrEmpty(pSMTPServer))
+                using (var mailClient = new SmtpClient())
                 {
                     // Configure to send the error report.
-                    var mailClient = new SmtpClient();
                     mailClient.Connect(pSMTPServer, pSMTPServerPort, pSMTPServerUseSSL);
                     mailClient.Authenticate(pSMTPUserID, pSMTPPassword);
                     mailClient.Timeout = 1800000;   // 30 minutes

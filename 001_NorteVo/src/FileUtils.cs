@@ -25,24 +25,26 @@ namespace NorteVo
                     // directory is not empty - fall back to copying one directory to another
                     if (CopyDirectory(sourcePath, destinationPath, true))
                         Directory.Delete(sourcePath, true);
+                    else
+                        throw;
                 }
             }
         }
-        public static void CopyDirectory(string Source, string Target)
+        public static bool CopyDirectory(string Source, string Target)
         {
-            CopyDirectory(Source, Target, false);
+            return CopyDirectory(Source, Target, false);
         }
 
         public static bool CopyDirectory(string Source, string Target, bool Overwrite)
         {
             // Generic files
             DirectoryInfo dir = new DirectoryInfo(Source);
+            if (!Directory.Exists(Target))
+            {
+                Directory.CreateDirectory(Target);
+            }
             foreach (FileInfo f in dir.GetFiles())
             {
-                if (!Directory.Exists(Target))
-                {
-                    Directory.CreateDirectory(Target);
-                }
                 try
                 {
                     f.CopyTo(Path.Combine(Target, f.Name), Overwrite);

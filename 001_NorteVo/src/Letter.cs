@@ -27,7 +27,8 @@ namespace NorteVo
             FileInfo[] fi1 = di1.GetFiles("Template*");
             foreach (FileInfo fil1 in fi1)
             {
-                li1.Add(fil1.Name.Remove(0, 9).Substring(0, fil1.Name.Length - 13));
+                if (fil1.Name.Length >= 13)
+                    li1.Add(fil1.Name.Remove(0, 9).Substring(0, fil1.Name.Length - 13));
             }
 
             return li1;

@@ -15,9 +15,9 @@ namespace NorteVo
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(Properties.Settings.Default.ExternalIPUrl);
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
-                StreamReader sr = new StreamReader(response.GetResponseStream());
-                return sr.ReadToEnd();
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (StreamReader sr = new StreamReader(response.GetResponseStream()))
+                    return sr.ReadToEnd();
             }
             catch (Exception ex)
             {
@@ -30,7 +30,7 @@ namespace NorteVo
             if (!NetworkInterface.GetIsNetworkAvailable())
                 return null;
             IPHostEntry host = Dns.GetHostEntry(Dns.GetHostName());
-            return host.AddressList.FirstOrDefault(ip => ip.AddressFamily == AddressFamily.InterNetwork).ToString();
+            return host.AddressList.FirstOrDefault(ip => ip.AddressFamily == AddressFamily.InterNetwork)?.ToString();
         }
         public static IPHostEntry GetHostInfo()
         {

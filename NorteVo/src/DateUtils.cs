@@ -6,46 +6,46 @@ namespace NorteVo
     {
         public DateTime GetWeekSundayDate(DateTime pDateTime)
         {
-            DateTime dt = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
-            DayOfWeek d1 = pDateTime.DayOfWeek;       
-            if (d1 != DayOfWeek.Sunday)
+            DateTime date = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
+            DayOfWeek dayOfWeek = pDateTime.DayOfWeek;       
+            if (dayOfWeek != DayOfWeek.Sunday)
             {
-                int i1 = d1.GetHashCode() * -1;
-                dt = dt.AddDays(i1);
+                int daysToAdd = (int)dayOfWeek * -1;
+                date = date.AddDays(daysToAdd);
             }
-            return dt;
+            return date;
         }
         public DateTime GetWeekMondayDate(DateTime pDateTime)
         {
-            DateTime dt = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
-            DayOfWeek d1 = pDateTime.DayOfWeek;
-            if (d1 != DayOfWeek.Monday)
+            DateTime date = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
+            DayOfWeek dayOfWeek = pDateTime.DayOfWeek;
+            if (dayOfWeek != DayOfWeek.Monday)
             {
-                int i1 = 0;
-                if (d1 == DayOfWeek.Sunday)
-                    i1 = -6;
+                int daysToAdd = 0;
+                if (dayOfWeek == DayOfWeek.Sunday)
+                    daysToAdd = -6;
                 else
                 {
-                    i1 = (d1.GetHashCode() - 1)  * -1;
+                    daysToAdd = ((int)dayOfWeek - 1)  * -1;
                 }
-                dt = dt.AddDays(i1);
+                date = date.AddDays(daysToAdd);
             }
-            return dt;
+            return date;
         }
         public DateTime GetWeekStartDate(DayOfWeek pWeekStartDay, DateTime pDateTime)
         {
-            DateTime dt = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
-            DayOfWeek d2 = pDateTime.DayOfWeek;            
-            if (d2 != pWeekStartDay)
+            DateTime date = new DateTime(pDateTime.Year, pDateTime.Month, pDateTime.Day);
+            DayOfWeek dayOfWeek = pDateTime.DayOfWeek;            
+            if (dayOfWeek != pWeekStartDay)
             {
-                int i1 = 0;
-                if (pWeekStartDay.GetHashCode() < d2.GetHashCode())
-                    i1 = pWeekStartDay.GetHashCode() - d2.GetHashCode();
+                int daysToAdd = 0;
+                if (pWeekStartDay < dayOfWeek)
+                    daysToAdd = (int)pWeekStartDay - (int)dayOfWeek;
                 else
-                    i1 = ((d2.GetHashCode() - pWeekStartDay.GetHashCode()) * -1) - 7;
-                dt = dt.AddDays(i1);
+                    daysToAdd = (((int)dayOfWeek - (int)pWeekStartDay) * -1) - 7;
+                date = date.AddDays(daysToAdd);
             }
-            return dt;
+            return date;
         }
         public int GetAgeInYears(DateTime dt)
         {

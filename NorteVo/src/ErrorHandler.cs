@@ -60,21 +60,21 @@ namespace NorteVo
                         MessageBox.Show("An error occurred. \r\n\r\nMessage: " + ex.Message, "System Error", MessageBoxButtons.OK, MessageBoxIcon.Error,
 	        MessageBoxDefaultButton.Button1);
                 }
-                string i1 = pApplication + " v" + pAppVersion;
+                string eventSource = pApplication + " v" + pAppVersion;
                 try
                 {
                     try
                     {
-                        if (!EventLog.SourceExists(i1))
-                            EventLog.CreateEventSource(i1, "Application");
+                        if (!EventLog.SourceExists(eventSource))
+                            EventLog.CreateEventSource(eventSource, "Application");
                     }
                     catch
                     {
-                        i1 = "Application";
+                        eventSource = "Application";
                     }
                     using (EventLog log = new EventLog("Application"))
                     {
-                        log.Source = i1;
+                        log.Source = eventSource;
                         log.WriteEntry("An error occurred. \r\n" + pMoreInfo, EventLogEntryType.Error);
                     }
                 }

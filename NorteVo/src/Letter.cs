@@ -20,18 +20,18 @@ namespace NorteVo
         
         private ArrayList LetterList(string pDirPath)
         {
-            ArrayList li1 = new ArrayList();
-            string st1 = pDirPath + "\\Letter Templates\\";
+            ArrayList templateNames = new ArrayList();
+            string templateDir = pDirPath + "\\Letter Templates\\";
 
-            DirectoryInfo di1 = new DirectoryInfo(st1);
-            FileInfo[] fi1 = di1.GetFiles("Template*");
-            foreach (FileInfo fil1 in fi1)
+            DirectoryInfo templateDirInfo = new DirectoryInfo(templateDir);
+            FileInfo[] templateFiles = templateDirInfo.GetFiles("Template*");
+            foreach (FileInfo templateFile in templateFiles)
             {
-                if (fil1.Name.Length >= 13)
-                    li1.Add(fil1.Name.Remove(0, 9).Substring(0, fil1.Name.Length - 13));
+                if (templateFile.Name.Length >= 13)
+                    templateNames.Add(templateFile.Name.Remove(0, 9).Substring(0, templateFile.Name.Length - 13));
             }
 
-            return li1;
+            return templateNames;
         }
     }
 }

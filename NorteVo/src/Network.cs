@@ -36,8 +36,7 @@ namespace NorteVo
         {
             if (!NetworkInterface.GetIsNetworkAvailable())
                 return null;
-            IPHostEntry host = Dns.GetHostEntry(Dns.GetHostName());
-            return host;
+            return Dns.GetHostEntry(Dns.GetHostName());
         }
 
         public static string GetMacAddress()

@@ -26,7 +26,7 @@ namespace TouchScreenClockingSystem.DAL {
                         newUser.surname = u.Element("Surname").Value;
                         newUser.password = u.Element("Password").Value;
                         newUser.image = u.Element("Image").Value;
-                        newUser.active = ((u.Element("Active").Value == "1") ? true : false);
+                        newUser.active = u.Element("Active").Value == "1";
                         newUser.userLevel = 0;
                         newUser.userLevelstring = u.Element("UserLevel").Value;
                         newUser.status = u.Element("Status").Value;
@@ -150,7 +150,7 @@ namespace TouchScreenClockingSystem.DAL {
 
             if (getUsers.Count < Settings.Default.MaxUserCount) {
                 Boolean added = false;
-                for (Int32 i = getUsers.Count + 1; i < Settings.Default.MaxUserCount + 1; i++) { if (AddUser()) added = true; };
+                for (Int32 i = getUsers.Count + 1; i < Settings.Default.MaxUserCount + 1; i++) { if (AddUser()) added = true; }
                 if (added)
                     getUsers = LoadpfUsers();
             }
@@ -258,14 +258,12 @@ namespace TouchScreenClockingSystem.DAL {
                 setting.Value = pPFUser.userLevelstring ?? pPFUser.userLevel.ToString();
 
                 setting = pfUsers.XPathSelectElement("Users/User[@id = '" + pPFUser.id.ToString() + "']/Status");
-                setting.Value = pPFUser.status; ;
+                setting.Value = pPFUser.status;
 
                 setting = pfUsers.XPathSelectElement("Users/User[@id = '" + pPFUser.id.ToString() + "']/StatusInfo");
                 setting.Value = pPFUser.statusInfo;
 
                 pfUsers.Save(Application.StartupPath + @"\PFUsers.xml");
-
-                pfUsers = null;
             } catch (Exception ex) {
                 ErrorHandler.UnhandledExceptionHandler(ex,
                                             "Error Loading Users",
